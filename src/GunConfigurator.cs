@@ -33,9 +33,7 @@ public class GunConfigurator
     public GunTechnicalProperties GetMaxUpgrade()
     {
         // Combines the last upgrade with the base through Mul; an empty upgrade list throws.
-        GunTechnicalProperties result =  upgradeProperties[upgradeProperties.Count - 1].Mul(baseGunProperties);
-        return result;
-        
+        return upgradeProperties[upgradeProperties.Count - 1].Mul(baseGunProperties);
     }
 
     /// <summary>
